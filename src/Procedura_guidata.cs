@@ -314,25 +314,22 @@ namespace EasyZ170REG
 			get { return _HelpToolStripMenuItem1; }
 			[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				// A fresh delegate is built on every set. Removing it from the old item still
+				// Each -= and += builds a fresh delegate. Removing it from the old item still
 				// works because delegate equality compares target and method, not the instance.
-				global::System.EventHandler value_Click = HelpToolStripMenuItem1_Click;
 				// The old item must be detached before the field is overwritten. Otherwise the
 				// previous item would keep calling HelpToolStripMenuItem1_Click after being
 				// replaced, and after a later swap the handler would run twice.
-				global::System.Windows.Forms.ToolStripMenuItem temp = _HelpToolStripMenuItem1;
 				// When the field is still null, as on the first assignment, there is nothing to
 				// detach and the step is skipped.
-				if (temp != null)
-					temp.Click -= value_Click;
+				if (_HelpToolStripMenuItem1 != null)
+					_HelpToolStripMenuItem1.Click -= HelpToolStripMenuItem1_Click;
 				// Assigning the same item again detaches and reattaches it, leaving exactly one
 				// subscription rather than two.
 				_HelpToolStripMenuItem1 = value;
 				// Assigning null stops after the detach, so the form no longer reacts to any Help
 				// click until a new item is set.
-				temp = _HelpToolStripMenuItem1;
-				if (temp != null)
-					temp.Click += value_Click;
+				if (_HelpToolStripMenuItem1 != null)
+					_HelpToolStripMenuItem1.Click += HelpToolStripMenuItem1_Click;
 			}
 		}
 		/// <summary>
