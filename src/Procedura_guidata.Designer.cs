@@ -37,7 +37,7 @@ namespace EasyZ170REG
 			this.Label54 = new global::System.Windows.Forms.Label();
 			this.PictureBoxErroreNTC = new global::System.Windows.Forms.PictureBox();
 			this.Label86 = new global::System.Windows.Forms.Label();
-			this.PictureBoxErroreEeeprom = new global::System.Windows.Forms.PictureBox();
+			this.PictureBoxErroreEeprom = new global::System.Windows.Forms.PictureBox();
 			this.Label62 = new global::System.Windows.Forms.Label();
 			this.PictureBoxErroreBurn = new global::System.Windows.Forms.PictureBox();
 			this.Label16 = new global::System.Windows.Forms.Label();
@@ -102,7 +102,7 @@ namespace EasyZ170REG
 			this.gbTestConf1.Controls.Add(this.Label54);
 			this.gbTestConf1.Controls.Add(this.PictureBoxErroreNTC);
 			this.gbTestConf1.Controls.Add(this.Label86);
-			this.gbTestConf1.Controls.Add(this.PictureBoxErroreEeeprom);
+			this.gbTestConf1.Controls.Add(this.PictureBoxErroreEeprom);
 			this.gbTestConf1.Controls.Add(this.Label62);
 			this.gbTestConf1.Controls.Add(this.PictureBoxErroreBurn);
 			this.gbTestConf1.Controls.Add(this.Label16);
@@ -192,11 +192,11 @@ namespace EasyZ170REG
 			this.Label86.Location = new global::System.Drawing.Point(335, 58);
 			this.Label86.Text = "Errore NTC";
 			//
-			// PictureBoxErroreEeeprom
+			// PictureBoxErroreEeprom
 			//
-			this.PictureBoxErroreEeeprom.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-			this.PictureBoxErroreEeeprom.Location = new global::System.Drawing.Point(310, 87);
-			this.PictureBoxErroreEeeprom.Size = new global::System.Drawing.Size(16, 16);
+			this.PictureBoxErroreEeprom.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
+			this.PictureBoxErroreEeprom.Location = new global::System.Drawing.Point(310, 87);
+			this.PictureBoxErroreEeprom.Size = new global::System.Drawing.Size(16, 16);
 			//
 			// Label62
 			//

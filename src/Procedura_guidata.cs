@@ -100,11 +100,11 @@ namespace EasyZ170REG
 			[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label86 = value; }
 		}
-		private global::System.Windows.Forms.PictureBox _PictureBoxErroreEeeprom;
-		internal virtual global::System.Windows.Forms.PictureBox PictureBoxErroreEeeprom {
-			get { return _PictureBoxErroreEeeprom; }
+		private global::System.Windows.Forms.PictureBox _PictureBoxErroreEeprom;
+		internal virtual global::System.Windows.Forms.PictureBox PictureBoxErroreEeprom {
+			get { return _PictureBoxErroreEeprom; }
 			[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
-			set { _PictureBoxErroreEeeprom = value; }
+			set { _PictureBoxErroreEeprom = value; }
 		}
 		private global::System.Windows.Forms.Label _Label62;
 		internal virtual global::System.Windows.Forms.Label Label62 {
